@@ -1,0 +1,6 @@
+using System.Windows;
+
+namespace WpfApplication2;
+
+public partial class App : Application {
+}
