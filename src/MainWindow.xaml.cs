@@ -8,5 +8,6 @@ public partial class MainWindow : Window {
     /// </summary>
     public MainWindow() {
         InitializeComponent();
+        DataContext = new MainViewModel();
     }
 }
